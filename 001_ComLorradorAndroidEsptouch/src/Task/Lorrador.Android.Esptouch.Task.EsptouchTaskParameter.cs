@@ -103,7 +103,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 		/// from the caller, hence DoNotTransfer: taking ownership would free a reference Java still
 		/// holds.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetEsptouchResultIpLen (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -126,7 +125,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getEsptouchResultMacLen;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetEsptouchResultMacLen (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -143,7 +141,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getEsptouchResultOneLen;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetEsptouchResultOneLen (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -160,7 +157,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getEsptouchResultTotalLen;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetEsptouchResultTotalLen (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -181,7 +177,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getExpectTaskResultCount;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetExpectTaskResultCount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -202,7 +197,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_setExpectTaskResultCount_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPI_V))]
 		static void n_SetExpectTaskResultCount_I (IntPtr jnienv, IntPtr native__this, int expectTaskResultCount)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -221,7 +215,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getIntervalDataCodeMillisecond;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetIntervalDataCodeMillisecond (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -238,7 +231,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getIntervalGuideCodeMillisecond;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetIntervalGuideCodeMillisecond (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -255,7 +247,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getPortListening;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetPortListening (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -274,7 +265,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getTargetHostname;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetTargetHostname (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -293,7 +283,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getTargetPort;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetTargetPort (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -310,7 +299,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getThresholdSucBroadcastCount;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetThresholdSucBroadcastCount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -327,7 +315,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getTimeoutDataCodeMillisecond;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetTimeoutDataCodeMillisecond (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -344,7 +331,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getTimeoutGuideCodeMillisecond;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetTimeoutGuideCodeMillisecond (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -361,7 +347,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getTimeoutTotalCodeMillisecond;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_J))]
 		static long n_GetTimeoutTotalCodeMillisecond (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -378,7 +363,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getTotalRepeatTime;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetTotalRepeatTime (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -395,7 +379,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getWaitUdpReceivingMillisecond;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetWaitUdpReceivingMillisecond (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -412,7 +395,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getWaitUdpSendingMillisecond;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetWaitUdpSendingMillisecond (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -429,7 +411,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getWaitUdpTotalMillisecond;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetWaitUdpTotalMillisecond (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -450,7 +431,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_setWaitUdpTotalMillisecond_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPI_V))]
 		static void n_SetWaitUdpTotalMillisecond_I (IntPtr jnienv, IntPtr native__this, int waitUdpTotalMillisecond)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.EsptouchTaskParameter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

@@ -93,7 +93,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getBytes;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetBytes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.ICodeData __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.ICodeData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -121,7 +120,6 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			return cb_getU8s;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetU8s (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Lorrador.Android.Esptouch.Task.ICodeData __this = global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.ICodeData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
