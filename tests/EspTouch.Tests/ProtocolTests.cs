@@ -1,4 +1,5 @@
 using Com.Lorrador.Android.Esptouch.Protocol;
+using EspDevice;
 using Java.Net;
 using Xunit;
 
@@ -6,19 +7,6 @@ namespace EspTouch.Tests;
 
 public class ProtocolTests
 {
-    // The device side's CRC-8: reflected, polynomial 0x8C, start 0.
-    static int Crc8(params byte[] data)
-    {
-        int crc = 0;
-        foreach (byte b in data)
-        {
-            crc ^= b;
-            for (int i = 0; i < 8; i++)
-                crc = (crc & 1) != 0 ? (crc >> 1) ^ 0x8C : crc >> 1;
-        }
-        return crc;
-    }
-
     [Fact]
     public void GuideCodeGivesItsFourValues()
     {
@@ -31,7 +19,7 @@ public class ProtocolTests
     public void DataCodeSplitsAHighByteAndItsCrc()
     {
         var code = new DataCode((char)0xA5, 7);
-        int crc = Crc8(0xA5, 7);
+        int crc = EspDevices.Crc8(0xA5, 7);
         var expected = new byte[] { 0x00, (byte)(crc & 0xF0 | 0x0A), 0x01, 7, 0x00, (byte)((crc & 0x0F) << 4 | 0x05) };
         Assert.Equal(expected, code.GetBytes());
         Assert.Equal(new[] { expected[1], 0x100 | 7, expected[5] }, code.GetU8s().Select(c => (int)c));
@@ -46,7 +34,7 @@ public class ProtocolTests
             int first = u8s[3 * i], index = u8s[3 * i + 1] & 0xFF, last = u8s[3 * i + 2];
             Assert.Equal(i, index);
             datum[i] = (byte)((first & 0x0F) << 4 | last & 0x0F);
-            Assert.Equal((first & 0xF0) | (last >> 4), Crc8(datum[i], (byte)i));
+            Assert.Equal((first & 0xF0) | (last >> 4), EspDevices.Crc8(datum[i], (byte)i));
         }
         return datum;
     }
@@ -62,8 +50,8 @@ public class ProtocolTests
             Assert.Equal(9 + password.Length + (hidden ? ssid.Length : 0), datum.Length);
             Assert.Equal(9 + password.Length + ssid.Length, datum[0]);
             Assert.Equal(password.Length, datum[1]);
-            Assert.Equal(Crc8(ssid), datum[2]);
-            Assert.Equal(Crc8(0x1a, 0xfe, 0x34, 0xa0, 0x0b, 0xc2), datum[3]);
+            Assert.Equal(EspDevices.Crc8(ssid), datum[2]);
+            Assert.Equal(EspDevices.Crc8(0x1a, 0xfe, 0x34, 0xa0, 0x0b, 0xc2), datum[3]);
             Assert.Equal(new byte[] { 127, 0, 0, 1 }, datum[5..9]);
             Assert.Equal(password, datum[9..(9 + password.Length)]);
             if (hidden)
