@@ -75,12 +75,12 @@ public class TaskTests
     }
 
     [Fact]
-    public void WithoutAValidAnswerTheTaskFailsAfterTheTotalWait()
+    public async Task WithoutAValidAnswerTheTaskFailsAfterTheTotalWait()
     {
         var parameter = new EsptouchTaskParameter { WaitUdpTotalMillisecond = 2000 };
         var clock = Stopwatch.StartNew();
         var running = Task.Run(() => NewTask(parameter: parameter).ExecuteForResults(1));
-        Thread.Sleep(300);
+        await Task.Delay(300);
         using (var stray = new UdpClient())
         {
             var phone = new IPEndPoint(IPAddress.Loopback, EspDevices.AnswerPort);
@@ -89,7 +89,7 @@ public class TaskTests
             answer[0]++;
             stray.Send(answer, phone); // another datum's length
         }
-        var result = Assert.Single(running.Result);
+        var result = Assert.Single(await running);
         Assert.False(result.IsSuc);
         Assert.False(result.IsCancelled);
         Assert.InRange(clock.ElapsedMilliseconds, 1900, 6000);
