@@ -43,7 +43,6 @@ public class __EsptouchTask implements __IEsptouchTask {
     private volatile DatagramSocket mListeningSocket;
     private volatile DatagramSocket mSendingSocket;
     private volatile long mDeadline;
-    private volatile int mExpectTaskResultCount;
 
     public __EsptouchTask(String apSsid, String apBssid, String apPassword, Context context,
             IEsptouchTaskParameter parameter, boolean isSsidHidden) {
@@ -83,7 +82,6 @@ public class __EsptouchTask implements __IEsptouchTask {
     @Override
     public List<IEsptouchResult> executeForResults(int expectTaskResultCount) {
         mParameter.setExpectTaskResultCount(expectTaskResultCount);
-        mExpectTaskResultCount = expectTaskResultCount;
         synchronized (mResults) {
             mResults.clear();
             mAnswerCounts.clear();
@@ -123,7 +121,7 @@ public class __EsptouchTask implements __IEsptouchTask {
 
     private boolean isDone() {
         synchronized (mResults) {
-            if (mResults.size() >= mExpectTaskResultCount) {
+            if (mResults.size() >= mParameter.getExpectTaskResultCount()) {
                 return true;
             }
         }
@@ -185,7 +183,7 @@ public class __EsptouchTask implements __IEsptouchTask {
         IEsptouchResult result;
         synchronized (mResults) {
             int heard = mAnswerCounts.merge(bssid.toString(), 1, Integer::sum);
-            if (heard != mParameter.getThresholdSucBroadcastCount() || mResults.size() >= mExpectTaskResultCount) {
+            if (heard != mParameter.getThresholdSucBroadcastCount() || mResults.size() >= mParameter.getExpectTaskResultCount()) {
                 return;
             }
             result = new EsptouchResult(true, bssid.toString(), address, false);
