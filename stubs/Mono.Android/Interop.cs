@@ -129,7 +129,6 @@ namespace Java.Interop
 		[FieldOffset (0)] byte z;
 		[FieldOffset (0)] char c;
 		[FieldOffset (0)] int i;
-		[FieldOffset (0)] long j;
 		[FieldOffset (0)] IntPtr l;
 
 		public JniArgumentValue (bool value) : this ()
@@ -145,11 +144,6 @@ namespace Java.Interop
 		public JniArgumentValue (int value) : this ()
 		{
 			i = value;
-		}
-
-		public JniArgumentValue (long value) : this ()
-		{
-			j = value;
 		}
 
 		public JniArgumentValue (IntPtr value) : this ()
