@@ -73,7 +73,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
 		static Delegate GetGetBytesHandler ()
 		{
 			if (cb_getBytes == null)
-				cb_getBytes = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetBytes);
+				cb_getBytes = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetBytes);
 			return cb_getBytes;
 		}
 
@@ -104,7 +104,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
 		static Delegate GetGetU8sHandler ()
 		{
 			if (cb_getU8s == null)
-				cb_getU8s = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetU8s);
+				cb_getU8s = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetU8s);
 			return cb_getU8s;
 		}
 

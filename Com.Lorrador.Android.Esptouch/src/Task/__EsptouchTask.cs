@@ -68,7 +68,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 		static Delegate GetIsCancelledHandler ()
 		{
 			if (cb_isCancelled == null)
-				cb_isCancelled = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsCancelled);
+				cb_isCancelled = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsCancelled);
 			return cb_isCancelled;
 		}
 
@@ -102,7 +102,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 		static Delegate GetExecuteForResultHandler ()
 		{
 			if (cb_executeForResult == null)
-				cb_executeForResult = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_ExecuteForResult);
+				cb_executeForResult = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_ExecuteForResult);
 			return cb_executeForResult;
 		}
 
@@ -129,7 +129,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 		static Delegate GetExecuteForResults_IHandler ()
 		{
 			if (cb_executeForResults_I == null)
-				cb_executeForResults_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_ExecuteForResults_I);
+				cb_executeForResults_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_L) n_ExecuteForResults_I);
 			return cb_executeForResults_I;
 		}
 
@@ -163,7 +163,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 		static Delegate GetInterruptHandler ()
 		{
 			if (cb_interrupt == null)
-				cb_interrupt = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Interrupt);
+				cb_interrupt = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Interrupt);
 			return cb_interrupt;
 		}
 
@@ -188,7 +188,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 		static Delegate GetSetEsptouchListener_Lcom_lorrador_android_esptouch_IEsptouchListener_Handler ()
 		{
 			if (cb_setEsptouchListener_Lcom_lorrador_android_esptouch_IEsptouchListener_ == null)
-				cb_setEsptouchListener_Lcom_lorrador_android_esptouch_IEsptouchListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetEsptouchListener_Lcom_lorrador_android_esptouch_IEsptouchListener_);
+				cb_setEsptouchListener_Lcom_lorrador_android_esptouch_IEsptouchListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetEsptouchListener_Lcom_lorrador_android_esptouch_IEsptouchListener_);
 			return cb_setEsptouchListener_Lcom_lorrador_android_esptouch_IEsptouchListener_;
 		}
 
