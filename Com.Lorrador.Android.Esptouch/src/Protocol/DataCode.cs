@@ -11,7 +11,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorrador.android.esptouch.protocol']/class[@name='DataCode']/field[@name='DATA_CODE_LEN']"
 		[Register ("DATA_CODE_LEN")]
-		public const int DataCodeLen = (int) 6;
+		public const int DataCodeLen = 6;
 
 		/// <summary>
 		/// Peer members for the Java DataCode class. Every call below is looked up through them by

@@ -45,7 +45,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
                 __args[2] = new JniArgumentValue(native_apPassword);
                 // A null address is passed to Java as a null reference rather than failing on the
                 // managed side.
-                __args[3] = new JniArgumentValue((ipAddress == null) ? IntPtr.Zero : ((Java.Lang.Object)ipAddress).Handle);
+                __args[3] = new JniArgumentValue((ipAddress == null) ? IntPtr.Zero : ipAddress.Handle);
                 __args[4] = new JniArgumentValue(isSsidHiden);
                 // The order matters. The Java object is created first, its local reference is
                 // handed to this peer, and only then is construction finished against the

@@ -42,7 +42,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
                 __args[1] = new JniArgumentValue(native_apBssid);
                 __args[2] = new JniArgumentValue(native_apPassword);
                 // A null address reaches Java as a null reference.
-                __args[3] = new JniArgumentValue((inetAddress == null) ? IntPtr.Zero : ((Java.Lang.Object)inetAddress).Handle);
+                __args[3] = new JniArgumentValue((inetAddress == null) ? IntPtr.Zero : inetAddress.Handle);
                 __args[4] = new JniArgumentValue(isSsidHiden);
                 // The Java object is created, then bound to this peer, then construction is
                 // finished. Finishing before the handle is set would act on an unbound peer.

@@ -13,7 +13,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.lorrador.android.esptouch.protocol']/class[@name='GuideCode']/field[@name='GUIDE_CODE_LEN']"
         [Register("GUIDE_CODE_LEN")]
-        public const int GuideCodeLen = (int)4;
+        public const int GuideCodeLen = 4;
 
         internal static IntPtr class_ref
         {

@@ -451,8 +451,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 				// Dispatches virtually only when the runtime type is this class. For a managed
 				// subclass it calls this class's Java method non-virtually, so the call does not
 				// re-enter the override.
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -463,8 +462,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getEsptouchResultMacLen.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -475,8 +473,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getEsptouchResultOneLen.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -487,8 +484,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getEsptouchResultTotalLen.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -499,8 +495,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getExpectTaskResultCount.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 			// This setter's connector is the setter handler, not the getter's; the two halves
@@ -527,8 +522,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getIntervalDataCodeMillisecond.()J";
-				long __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 
 			}
 		}
@@ -539,8 +533,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getIntervalGuideCodeMillisecond.()J";
-				long __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 
 			}
 		}
@@ -551,8 +544,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getPortListening.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -575,8 +567,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getTargetPort.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -587,8 +578,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getThresholdSucBroadcastCount.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -599,8 +589,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getTimeoutDataCodeMillisecond.()J";
-				long __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 
 			}
 		}
@@ -611,8 +600,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getTimeoutGuideCodeMillisecond.()J";
-				long __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 
 			}
 		}
@@ -623,8 +611,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getTimeoutTotalCodeMillisecond.()J";
-				long __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 
 			}
 		}
@@ -635,8 +622,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getTotalRepeatTime.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -647,8 +633,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getWaitUdpReceivingMillisecond.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -659,8 +644,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getWaitUdpSendingMillisecond.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 		}
@@ -672,8 +656,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 			get {
 
 				const string __id = "getWaitUdpTotalMillisecond.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 
 			}
 			// The setter's signature "(I)V" takes an int, which matches the int getter; the two

@@ -90,8 +90,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 				// For a plain instance, InvokeVirtual calls the Java method virtually. For a
 				// managed subclass it calls non-virtually, so a base call from an override does
 				// not loop back into that override.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -268,7 +267,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 				__args [0] = new JniArgumentValue (native_apSsid);
 				__args [1] = new JniArgumentValue (native_apBssid);
 				__args [2] = new JniArgumentValue (native_apPassword);
-				__args [3] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [3] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [4] = new JniArgumentValue ((parameter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) parameter).Handle);
 				__args [5] = new JniArgumentValue (isSsidHidden);
 				// Creation happens in two steps. StartCreateInstance allocates the Java object for
