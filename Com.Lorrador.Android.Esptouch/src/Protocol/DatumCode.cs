@@ -24,7 +24,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
         protected DatumCode(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register(".ctor", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/net/InetAddress;Z)V", "")]
-        public unsafe DatumCode(string apSsid, string apBssid, string apPassword, InetAddress ipAddress, bool isSsidHiden) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DatumCode(string apSsid, string apBssid, string apPassword, InetAddress ipAddress, bool isSsidHidden) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The runtime may already have bound a Java instance to this peer before the body
             // runs. Creating a second one here would leave the first unowned.
@@ -46,7 +46,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
                 // A null address is passed to Java as a null reference rather than failing on the
                 // managed side.
                 __args[3] = new JniArgumentValue((ipAddress == null) ? IntPtr.Zero : ipAddress.Handle);
-                __args[4] = new JniArgumentValue(isSsidHiden);
+                __args[4] = new JniArgumentValue(isSsidHidden);
                 // The order matters. The Java object is created first, its local reference is
                 // handed to this peer, and only then is construction finished against the
                 // now-bound peer.

@@ -23,7 +23,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
         protected EsptouchGenerator(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register(".ctor", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/net/InetAddress;Z)V", "")]
-        public unsafe EsptouchGenerator(string apSsid, string apBssid, string apPassword, InetAddress inetAddress, bool isSsidHiden) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe EsptouchGenerator(string apSsid, string apBssid, string apPassword, InetAddress inetAddress, bool isSsidHidden) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when a Java instance is already bound, so a second one is never made.
             if (Handle != IntPtr.Zero)
@@ -43,7 +43,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
                 __args[2] = new JniArgumentValue(native_apPassword);
                 // A null address reaches Java as a null reference.
                 __args[3] = new JniArgumentValue((inetAddress == null) ? IntPtr.Zero : inetAddress.Handle);
-                __args[4] = new JniArgumentValue(isSsidHiden);
+                __args[4] = new JniArgumentValue(isSsidHidden);
                 // The Java object is created, then bound to this peer, then construction is
                 // finished. Finishing before the handle is set would act on an unbound peer.
                 var __o = _members.InstanceMethods.StartCreateInstance(__id, this.GetType(), __args);

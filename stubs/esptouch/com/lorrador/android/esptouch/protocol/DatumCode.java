@@ -16,7 +16,7 @@ import java.nio.charset.StandardCharsets;
 public class DatumCode implements ICodeData {
     private final DataCode[] mDataCodes;
 
-    public DatumCode(String apSsid, String apBssid, String apPassword, InetAddress ipAddress, boolean isSsidHiden) {
+    public DatumCode(String apSsid, String apBssid, String apPassword, InetAddress ipAddress, boolean isSsidHidden) {
         byte[] ssid = apSsid.getBytes(StandardCharsets.UTF_8);
         byte[] password = apPassword.getBytes(StandardCharsets.UTF_8);
         byte[] ip = ipAddress.getAddress();
@@ -26,21 +26,21 @@ public class DatumCode implements ICodeData {
             bssid[i] = (byte) Integer.parseInt(macParts[i], 16);
         }
         int totalLen = 9 + password.length + ssid.length;
-        byte[] datum = new byte[isSsidHiden ? totalLen : totalLen - ssid.length];
+        byte[] datum = new byte[isSsidHidden ? totalLen : totalLen - ssid.length];
         datum[0] = (byte) totalLen;
         datum[1] = (byte) password.length;
         datum[2] = (byte) CRC8.crc8(ssid);
         datum[3] = (byte) CRC8.crc8(bssid);
         System.arraycopy(ip, 0, datum, 5, 4);
         System.arraycopy(password, 0, datum, 9, password.length);
-        if (isSsidHiden) {
+        if (isSsidHidden) {
             System.arraycopy(ssid, 0, datum, 9 + password.length, ssid.length);
         }
         int xor = 0;
         for (byte b : datum) {
             xor ^= b;
         }
-        if (!isSsidHiden) {
+        if (!isSsidHidden) {
             for (byte b : ssid) {
                 xor ^= b;
             }

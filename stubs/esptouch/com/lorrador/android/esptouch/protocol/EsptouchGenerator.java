@@ -12,9 +12,9 @@ public class EsptouchGenerator implements IEsptouchGenerator {
     private final byte[][] mGcBytes2;
     private final byte[][] mDcBytes2;
 
-    public EsptouchGenerator(String apSsid, String apBssid, String apPassword, InetAddress inetAddress, boolean isSsidHiden) {
+    public EsptouchGenerator(String apSsid, String apBssid, String apPassword, InetAddress inetAddress, boolean isSsidHidden) {
         mGcBytes2 = packets(new GuideCode().getU8s(), 0);
-        mDcBytes2 = packets(new DatumCode(apSsid, apBssid, apPassword, inetAddress, isSsidHiden).getU8s(), DATUM_EXTRA_LEN);
+        mDcBytes2 = packets(new DatumCode(apSsid, apBssid, apPassword, inetAddress, isSsidHidden).getU8s(), DATUM_EXTRA_LEN);
     }
 
     private static byte[][] packets(char[] values, int extraLen) {
