@@ -19,7 +19,7 @@ namespace Com.Lorrador.Android.Esptouch.Protocol
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorrador/android/esptouch/protocol/DataCode", typeof (DataCode));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

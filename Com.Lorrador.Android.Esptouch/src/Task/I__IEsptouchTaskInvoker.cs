@@ -46,7 +46,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 
 		IntPtr class_ref;
 
-		public static new global::Com.Lorrador.Android.Esptouch.Task.I__IEsptouchTask GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Lorrador.Android.Esptouch.Task.I__IEsptouchTask GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Lorrador.Android.Esptouch.Task.I__IEsptouchTask> (handle, transfer);
 		}

@@ -27,7 +27,7 @@ namespace Com.Lorrador.Android.Esptouch.Task {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorrador/android/esptouch/task/__EsptouchTask", typeof (__EsptouchTask));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
